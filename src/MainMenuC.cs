@@ -1376,10 +1376,10 @@ public class MainMenuC : MonoBehaviour {
 			GUI.Box (new Rect (Screen.width / 2 - 70, Screen.height / 2 - 140, TimeSize.x * (timer / times), TimeSize.y), string.Empty);
 
 			// The cast applies to timer before the division, so the division is between integers.
-			// For example, timer 125.7 gives 125 / 60 = 2 minutes, and 125.7 % 60 gives 5.7
-			// seconds, which the label rounds to 06.
+			// For example, timer 125.7 gives 125 / 60 = 2 minutes and 125 % 60 = 5 seconds, so the
+			// seconds never round up to 60.
 			min = (int)timer / 60;
-			sec = (timer % 60);
+			sec = (int)timer % 60;
 
 			// This call still draws the question. The results screen starts on the next call, when
 			// the outer condition fails.

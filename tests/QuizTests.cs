@@ -8,7 +8,7 @@ public class QuizTests : Game
 	public void ThirtyShuffledQuestionsOnTheClockThenResultsSavedToHighScores()
 	{
 		Scenes.Open("TimedQuizBee");
-		Engine.Wait(1);
+		Engine.Wait(0);
 		Assert.Contains("14:59", Texts);
 		Assert.Contains("Score: 0", Texts);
 		Assert.Contains("Question Number 1", Texts);
