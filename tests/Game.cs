@@ -66,8 +66,13 @@ public abstract class Game
 	/// <summary>Presses part n's panel button, scrolling to it first, drags the part to (x, y) and releases it there.</summary>
 	protected static void Place(int n, float x = 640, float y = 360)
 	{
-		Drawn button;
-		while ((button = Control("component" + n)) == null || button.centre.y > 700) Engine.Scroll(130, 360, 200);
+		Drawn button = Control("component" + n);
+		for (int i = 0; i < 10 && (button == null || button.centre.y > 700); i++)
+		{
+			Engine.Scroll(130, 360, 200);
+			button = Control("component" + n);
+		}
+		Assert.NotNull(button);
 		Engine.Press(button.centre.x, button.centre.y);
 		Engine.Move(x, y);
 		Engine.Release(x, y);

@@ -7,6 +7,7 @@ public class InterfacingTests : Game
 	[Fact]
 	public void PlacingAllTenPartsLeadsToCongratulations()
 	{
+		Variables.ctr = 10;
 		Scenes.Open("virtualinterfacing");
 		for (int n = 1; n <= 10; n++)
 		{

@@ -12,20 +12,35 @@ public class ViewerTests : Game
 
 	static string Title { get { return Control("boxStyle").text; } }
 
+	static readonly string[] titles = { "Graphics Card", "Power Supply Unit", "Optical disc drive/burner", "Heat Sinks",
+		"Random Access Memory (RAM)", "Audio Card", "Hard Disk Drive (HDD)", "Central Processing Unit", "Motherboard", "Ethernet Card", "USB Card" };
+
+	static void Showing(int part)
+	{
+		Assert.Equal("\n" + titles[part - 1], Title);
+		Assert.Equal(new[] { "Component" + part }, Shown());
+	}
+
 	[Fact]
 	public void ShowsThePartsTitleTextAndModelAndStepsBothWays()
 	{
 		View(7);
-		Assert.Equal("\nHard Disk Drive (HDD)", Title);
 		Assert.StartsWith("\n\nIn personal computer, HDD", Control("labelStyle").text);
-		Assert.Equal(new[] { "Component7" }, Shown());
-		Click("myStyle2");
-		Assert.Equal("\nCentral Processing Unit", Title);
-		Assert.Equal(new[] { "Component8" }, Shown());
-		Click("myStyle");
-		Click("myStyle");
-		Assert.Equal("\nAudio Card", Title);
-		Assert.Equal(new[] { "Component6" }, Shown());
+		for (int part = 1; part <= 11; part++)
+		{
+			View(part);
+			Showing(part);
+		}
+		for (int part = 10; part >= 1; part--)
+		{
+			Click("myStyle");
+			Showing(part);
+		}
+		for (int part = 2; part <= 11; part++)
+		{
+			Click("myStyle2");
+			Showing(part);
+		}
 		Engine.Escape();
 		Assert.Equal("componentSelect", Scene);
 	}
@@ -43,12 +58,10 @@ public class ViewerTests : Game
 	{
 		View(1);
 		Click("myStyle");
-		Assert.Equal("\nGraphics Card", Title);
-		Assert.Equal(new[] { "Component1" }, Shown());
+		Showing(1);
 		View(11);
 		Click("myStyle2");
-		Assert.Equal("\nUSB Card", Title);
-		Assert.Equal(new[] { "Component11" }, Shown());
+		Showing(11);
 	}
 
 	[Fact]
