@@ -11,13 +11,11 @@ namespace UnityEngine
 		public string name;
 		internal bool destroyed;
 
-		public static void Destroy(Object o)
+		/// <summary>Removes a component from its object.</summary>
+		public static void Destroy(Component c)
 		{
-			o.destroyed = true;
-			Component c = o as Component;
-			if (c != null) c.gameObject.components.Remove(c);
-			GameObject g = o as GameObject;
-			if (g != null) Engine.Objects.Remove(g);
+			c.destroyed = true;
+			c.gameObject.components.Remove(c);
 		}
 
 		/// <summary>False for null and for a destroyed object.</summary>
