@@ -39,7 +39,7 @@ public class InterfacingTests : Game
 	}
 
 	[Fact]
-	public void ReleaseWithNoPartArmedChangesNothing()
+	public void ReleaseWithNoPartArmedChangesNothingAndEscapeLeaves()
 	{
 		Scenes.Open("virtualinterfacing");
 		Engine.Click(640, 360);
@@ -47,6 +47,8 @@ public class InterfacingTests : Game
 		Assert.Empty(Log);
 		Assert.Null(Control("wrongans"));
 		Assert.Equal(0, Variables.ctr);
+		Engine.Escape();
+		Assert.Equal("interfacinginstructions2", Scene);
 	}
 
 	[Fact]
