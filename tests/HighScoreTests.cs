@@ -1,3 +1,4 @@
+using System.Linq;
 using UnityEngine;
 using Xunit;
 
@@ -28,7 +29,7 @@ public class HighScoreTests : Game
 		Assert.Equal("highScores", Scene);
 		Assert.Null(Control("resetbox"));
 		Assert.DoesNotContain("9/30", Texts);
-		Assert.Equal(5, System.Linq.Enumerable.Count(Texts, t => t == "0/30"));
+		Assert.Equal(5, Texts.Count(t => t == "0/30"));
 		Assert.Equal(new int[5], Stored("sc"));
 		Assert.Equal(0, Variables.highscore1 + Variables.highscore5);
 		Assert.True(Variables.reset);

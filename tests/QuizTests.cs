@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
 using Xunit;
@@ -14,7 +15,7 @@ public class QuizTests : Game
 		Assert.Contains("Question Number 1", Texts);
 		Assert.Equal(4, Engine.Drawn.Count(d => d.style == "customSkin4.button"));
 		Assert.True(Control("customSkin3.box").rect.width < 400);
-		var asked = new System.Collections.Generic.HashSet<string>();
+		var asked = new HashSet<string>();
 		for (int n = 0; n < 30; n++)
 		{
 			asked.Add(Control("customSkin4.box").text);
