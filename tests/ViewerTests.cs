@@ -109,5 +109,10 @@ public class ViewerTests : Game
 		Engine.Move(340, 360);
 		Engine.Release(340, 360);
 		Assert.Equal(new Vector3(0, 340, 0), Object("Component1").transform.eulerAngles);
+		// Once turned, an upward drag still tips it about the screen's horizontal axis.
+		Engine.Press(300, 360);
+		Engine.Move(300, 320);
+		Engine.Release(300, 320);
+		Assert.Equal(Quaternion.AngleAxis(20, new Vector3(1, 0, 0)) * new Vector3(0, 1, 0), Object("Component1").transform.up);
 	}
 }

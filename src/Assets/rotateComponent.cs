@@ -52,10 +52,10 @@ namespace Assets
                         float rotationX = Input.GetAxis("Mouse X") * sensitivityX;
                         float rotationY = Input.GetAxis("Mouse Y") * sensitivityY;
 
-                        // Axes come from the camera so a drag turns the model as seen on screen;
-                        // horizontal motion is negated and degrees converted to radians.
-                        transform.RotateAroundLocal(referenceCamera.up, -rotationX * Mathf.Deg2Rad);
-                        transform.RotateAroundLocal(referenceCamera.right, rotationY * Mathf.Deg2Rad);
+                        // Axes come from the camera, in world space, so a drag turns the model as
+                        // seen on screen; horizontal motion is negated.
+                        transform.Rotate(referenceCamera.up, -rotationX, Space.World);
+                        transform.Rotate(referenceCamera.right, rotationY, Space.World);
                     }
                 }
             }

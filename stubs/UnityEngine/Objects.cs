@@ -127,14 +127,18 @@ namespace UnityEngine
 
 		public void Rotate(float x, float y, float z, Space relativeTo)
 		{
-			Quaternion turn = Quaternion.Euler(x, y, z);
-			rotation = relativeTo == Space.World ? turn * rotation : rotation * turn;
+			Turn(Quaternion.Euler(x, y, z), relativeTo);
 		}
 
-		/// <summary>Turns about an axis given in local space, by an angle in radians.</summary>
-		public void RotateAroundLocal(Vector3 axis, float angle)
+		/// <summary>Turns about an axis, by an angle in degrees.</summary>
+		public void Rotate(Vector3 axis, float angle, Space relativeTo)
 		{
-			rotation = rotation * Quaternion.AngleAxis(angle * Mathf.Rad2Deg, axis);
+			Turn(Quaternion.AngleAxis(angle, axis), relativeTo);
+		}
+
+		void Turn(Quaternion turn, Space relativeTo)
+		{
+			rotation = relativeTo == Space.World ? turn * rotation : rotation * turn;
 		}
 	}
 
