@@ -1102,7 +1102,7 @@ public class MainMenuC : MonoBehaviour {
 		"microchips", 
 		"32", 
 		"nanoseconds", 
-		"Audio RAM", 
+		"Main RAM", 
 		"Video RAM",
 		"Static", 
 		"SRAM", 
@@ -1442,7 +1442,7 @@ public class MainMenuC : MonoBehaviour {
 					}
 					remarks = true;
 					if (remarks == true) {
-						GUI.Label (new Rect (Screen.width / 2 - 290, Screen.height / 2 + 120, 270, 70), string.Empty, check);
+						GUI.Label (new Rect (Screen.width / 2 + 15, Screen.height / 2 + 120, 270, 70), string.Empty, check);
 						StartCoroutine (Delay ());
 						remarks = false;
 					}
@@ -1469,7 +1469,7 @@ public class MainMenuC : MonoBehaviour {
 					}
 					remarks = true;
 					if (remarks == true) {
-						GUI.Label (new Rect (Screen.width / 2 - 290, Screen.height / 2 + 120, 270, 70), string.Empty, check);
+						GUI.Label (new Rect (Screen.width / 2 - 290, Screen.height / 2 + 210, 270, 70), string.Empty, check);
 						StartCoroutine (Delay ());
 						remarks = false;
 					}
@@ -1496,7 +1496,7 @@ public class MainMenuC : MonoBehaviour {
 					}
 					remarks = true;
 					if (remarks == true) {
-						GUI.Label (new Rect (Screen.width / 2 - 290, Screen.height / 2 + 120, 270, 70), string.Empty, check);
+						GUI.Label (new Rect (Screen.width / 2 + 15, Screen.height / 2 + 210, 270, 70), string.Empty, check);
 						StartCoroutine (Delay ());
 						remarks = false;
 					}

@@ -1,5 +1,7 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using UnityEngine;
 using Xunit;
 
@@ -32,7 +34,12 @@ public class QuizTests : Game
 	public void RightAnswerScoresAndWrongOneVibratesWithACrossFor0_2Seconds()
 	{
 		Scenes.Open("TimedQuizBee");
-		Answer(true);
+		MainMenuC quiz = Script<MainMenuC>();
+		int[] order = (int[])typeof(MainMenuC).GetField("number", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(quiz);
+		order[0] = Array.IndexOf(quiz.questions, "A kind of RAM that makes data quickly accessible.");
+		Engine.Wait(0);
+		Drawn main = Engine.Drawn.First(d => d.text == "A. Main RAM");
+		Engine.Click(main.centre.x, main.centre.y);
 		Assert.Contains("Score: 1", Texts);
 		Assert.Equal(new[] { "sound correct" }, Log);
 		Assert.Null(Control("ekis"));
