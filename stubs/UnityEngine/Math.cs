@@ -114,7 +114,7 @@ namespace UnityEngine
 		public const float Rad2Deg = (float)(180 / Math.PI);
 	}
 
-	public enum Space { World, Self }
+	public enum Space { World }
 
 	public struct Ray
 	{

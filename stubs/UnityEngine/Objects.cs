@@ -125,20 +125,16 @@ namespace UnityEngine
 		public Vector3 up { get { return rotation * new Vector3(0, 1, 0); } }
 		public Vector3 right { get { return rotation * new Vector3(1, 0, 0); } }
 
+		// The scripts turn only in world space.
 		public void Rotate(float x, float y, float z, Space relativeTo)
 		{
-			Turn(Quaternion.Euler(x, y, z), relativeTo);
+			rotation = Quaternion.Euler(x, y, z) * rotation;
 		}
 
 		/// <summary>Turns about an axis, by an angle in degrees.</summary>
 		public void Rotate(Vector3 axis, float angle, Space relativeTo)
 		{
-			Turn(Quaternion.AngleAxis(angle, axis), relativeTo);
-		}
-
-		void Turn(Quaternion turn, Space relativeTo)
-		{
-			rotation = relativeTo == Space.World ? turn * rotation : rotation * turn;
+			rotation = Quaternion.AngleAxis(angle, axis) * rotation;
 		}
 	}
 
