@@ -1294,6 +1294,10 @@ public class MainMenuC : MonoBehaviour {
 	/// </summary>
 	bool remarks = false, remarks2 = false, remarks3 = false, remarks4 = false;
 	/// <summary>
+	/// Where the check mark for a right answer is drawn until Delay clears it; empty while none shows.
+	/// </summary>
+	Rect checkRect;
+	/// <summary>
 	/// Scratch value for the shuffle in Start.
 	/// </summary>
 	int randomnum;
@@ -1405,12 +1409,12 @@ public class MainMenuC : MonoBehaviour {
 					if (Variables.sfx) {
 						audio.PlayOneShot (correct);
 					}
-					// The check mark is drawn only during this one click-handling call, and
-					// remarks is reset straight away. Because of that, no cross is drawn for a
-					// right answer.
+					// The check mark's rectangle is kept, so the check is drawn below until Delay
+					// clears it. remarks is reset straight away, so no cross is drawn for a right
+					// answer.
 					remarks = true;
 					if (remarks == true) {
-						GUI.Label (new Rect (Screen.width / 2 - 290, Screen.height / 2 + 120, 270, 70), string.Empty, check);
+						checkRect = new Rect (Screen.width / 2 - 290, Screen.height / 2 + 120, 270, 70);
 						StartCoroutine (Delay ());
 						remarks = false;
 					}
@@ -1442,7 +1446,7 @@ public class MainMenuC : MonoBehaviour {
 					}
 					remarks = true;
 					if (remarks == true) {
-						GUI.Label (new Rect (Screen.width / 2 + 15, Screen.height / 2 + 120, 270, 70), string.Empty, check);
+						checkRect = new Rect (Screen.width / 2 + 15, Screen.height / 2 + 120, 270, 70);
 						StartCoroutine (Delay ());
 						remarks = false;
 					}
@@ -1469,7 +1473,7 @@ public class MainMenuC : MonoBehaviour {
 					}
 					remarks = true;
 					if (remarks == true) {
-						GUI.Label (new Rect (Screen.width / 2 - 290, Screen.height / 2 + 210, 270, 70), string.Empty, check);
+						checkRect = new Rect (Screen.width / 2 - 290, Screen.height / 2 + 210, 270, 70);
 						StartCoroutine (Delay ());
 						remarks = false;
 					}
@@ -1496,7 +1500,7 @@ public class MainMenuC : MonoBehaviour {
 					}
 					remarks = true;
 					if (remarks == true) {
-						GUI.Label (new Rect (Screen.width / 2 + 15, Screen.height / 2 + 210, 270, 70), string.Empty, check);
+						checkRect = new Rect (Screen.width / 2 + 15, Screen.height / 2 + 210, 270, 70);
 						StartCoroutine (Delay ());
 						remarks = false;
 					}
@@ -1538,6 +1542,11 @@ public class MainMenuC : MonoBehaviour {
 			if (remarks4 == true) {
 				GUI.Label (new Rect (Screen.width / 2 + 15, Screen.height / 2 + 210, 270, 70), string.Empty, ekis);
 				StartCoroutine (Delay ());
+			}
+
+			// Check mark over the button last answered right.
+			if (checkRect.width > 0) {
+				GUI.Label (checkRect, string.Empty, check);
 			}
 		}
 		else {
@@ -1601,11 +1610,12 @@ public class MainMenuC : MonoBehaviour {
 	/// <summary>
 	/// Waits 0.2 seconds, then clears whichever of the four flags are set. It clears all of them,
 	/// no matter which button started it. Several copies can be running at once, and later ones
-	/// find nothing left to clear.
+	/// find nothing left to clear. The check mark is cleared with them.
 	/// </summary>
 	IEnumerator Delay()
 	{
 		yield return new WaitForSeconds (0.2f);
+		checkRect = new Rect ();
 		if (remarks == true) {
 			remarks = false;
 		}
