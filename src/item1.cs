@@ -37,7 +37,7 @@ public class item1 : MonoBehaviour {
 				// animation starts from a known position.
 				gameObject.transform.position = initPosition;
 				animation.Play("cp1anim");
-				StartCoroutine(MyMethod());
+				StartCoroutine(CountPlacement());
 				attached = true;
 				// A correct first placement turns on button 2, so the parts have to be placed in
 				// order.
@@ -78,14 +78,14 @@ public class item1 : MonoBehaviour {
 			          string.Empty, wrongans);
 			// OnGUI runs several times per frame, so each call starts another timer. The first one
 			// to finish clears remarks about 0.7 s later.
-			StartCoroutine(MyMethod2());
+			StartCoroutine(HideRemarks());
 		}
 	}
-	IEnumerator MyMethod2() {
+	IEnumerator HideRemarks() {
 		yield return new WaitForSeconds(0.7f);
 		remarks = false;
 	}
-	IEnumerator MyMethod(){
+	IEnumerator CountPlacement(){
 		// Progress is counted only after the animation finishes; the wait uses the clip length.
 		yield return new WaitForSeconds(animation["cp1anim"].length);
 		Variables.ctr++;

@@ -33,7 +33,7 @@ public class item10 : MonoBehaviour {
 				audio.PlayOneShot(correctSound);
 				gameObject.transform.position = initPosition;
 				animation.Play("cp10anim");
-				StartCoroutine(MyMethod());
+				StartCoroutine(CountPlacement());
 				// Unlike the earlier parts, placing this one turns on no further button.
 				Variables.buttonActive10 = false;
 				attached = true;
@@ -69,14 +69,14 @@ public class item10 : MonoBehaviour {
 			          string.Empty, wrongans);
 			// This is called on every GUI event, so several coroutines overlap. remarks clears
 			// about 0.7 s after the first call.
-			StartCoroutine(MyMethod2());
+			StartCoroutine(HideRemarks());
 		}
 	}
-	IEnumerator MyMethod2() {
+	IEnumerator HideRemarks() {
 		yield return new WaitForSeconds(0.7f);
 		remarks = false;
 	}
-	IEnumerator MyMethod(){
+	IEnumerator CountPlacement(){
 		// The counter goes up only when the cp10anim clip has finished.
 		yield return new WaitForSeconds(animation["cp10anim"].length);
 		Variables.ctr++;

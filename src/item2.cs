@@ -32,7 +32,7 @@ public class item2 : MonoBehaviour {
 					audio.PlayOneShot(correctSound);
 				gameObject.transform.position = initPosition;
 				animation.Play("cp2anim");
-				StartCoroutine(MyMethod());
+				StartCoroutine(CountPlacement());
 				// Disables only its own button and enables no other.
 				Variables.buttonActive2 = false;
 				attached = true;
@@ -70,14 +70,14 @@ public class item2 : MonoBehaviour {
 			          string.Empty, wrongans);
 			// OnGUI runs several times per frame, so many timers overlap. remarks clears roughly
 			// 0.7 s after the first call.
-			StartCoroutine(MyMethod2());
+			StartCoroutine(HideRemarks());
 		}
 	}
-	IEnumerator MyMethod2() {
+	IEnumerator HideRemarks() {
 		yield return new WaitForSeconds(0.7f);
 		remarks = false;
 	}
-	IEnumerator MyMethod(){
+	IEnumerator CountPlacement(){
 		// Waits for the full cp2anim length before counting toward progress.
 		yield return new WaitForSeconds(animation["cp2anim"].length);
 		Variables.ctr++;

@@ -32,7 +32,7 @@ public class item3 : MonoBehaviour {
 					audio.PlayOneShot(correctSound);
 				gameObject.transform.position = initPosition;
 				animation.Play("cp3anim");
-				StartCoroutine(MyMethod());
+				StartCoroutine(CountPlacement());
 				// Only this part's button is disabled; no other button is turned on.
 				Variables.buttonActive3 = false;
 				attached = true;
@@ -69,14 +69,14 @@ public class item3 : MonoBehaviour {
 			          string.Empty, wrongans);
 			// Started on every GUI call. The earliest coroutine clears the popup after about 0.7
 			// s.
-			StartCoroutine(MyMethod2());
+			StartCoroutine(HideRemarks());
 		}
 	}
-	IEnumerator MyMethod2() {
+	IEnumerator HideRemarks() {
 		yield return new WaitForSeconds(0.7f);
 		remarks = false;
 	}
-	IEnumerator MyMethod(){
+	IEnumerator CountPlacement(){
 		// Progress goes up only after cp3anim has fully played.
 		yield return new WaitForSeconds(animation["cp3anim"].length);
 		Variables.ctr++;

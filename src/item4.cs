@@ -32,7 +32,7 @@ public class item4 : MonoBehaviour {
 					audio.PlayOneShot(correctSound);
 				gameObject.transform.position = initPosition;
 				animation.Play("cp4anim");
-				StartCoroutine(MyMethod());
+				StartCoroutine(CountPlacement());
 				// Disables only its own button.
 				Variables.buttonActive4 = false;
 				attached = true;
@@ -66,14 +66,14 @@ public class item4 : MonoBehaviour {
 			          string.Empty, wrongans);
 			// Many overlapping timers start here, one per GUI call. remarks resets about 0.7 s
 			// after the first.
-			StartCoroutine(MyMethod2());
+			StartCoroutine(HideRemarks());
 		}
 	}
-	IEnumerator MyMethod2() {
+	IEnumerator HideRemarks() {
 		yield return new WaitForSeconds(0.7f);
 		remarks = false;
 	}
-	IEnumerator MyMethod(){
+	IEnumerator CountPlacement(){
 		// Counts toward progress only after cp4anim has played.
 		yield return new WaitForSeconds(animation["cp4anim"].length);
 		Variables.ctr++;

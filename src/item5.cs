@@ -33,7 +33,7 @@ public class item5 : MonoBehaviour {
 					audio.PlayOneShot(correctSound);
 				gameObject.transform.position = initPosition;
 				animation.Play("cp5anim");
-				StartCoroutine(MyMethod());
+				StartCoroutine(CountPlacement());
 				// Only its own button is disabled; no next button is enabled.
 				Variables.buttonActive5 = false;
 				correct = false;
@@ -68,14 +68,14 @@ public class item5 : MonoBehaviour {
 			          string.Empty, wrongans);
 			// A new coroutine starts on every GUI event. The popup clears about 0.7 s after the
 			// first one.
-			StartCoroutine(MyMethod2());
+			StartCoroutine(HideRemarks());
 		}
 	}
-	IEnumerator MyMethod2() {
+	IEnumerator HideRemarks() {
 		yield return new WaitForSeconds(0.7f);
 		remarks = false;
 	}
-	IEnumerator MyMethod(){
+	IEnumerator CountPlacement(){
 		// Waits the length of cp5anim before adding to the count.
 		yield return new WaitForSeconds(animation["cp5anim"].length);
 		Variables.ctr++;

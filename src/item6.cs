@@ -33,7 +33,7 @@ public class item6 : MonoBehaviour {
 					audio.PlayOneShot(correctSound);
 				gameObject.transform.position = initPosition;
 				animation.Play("cp6anim");
-				StartCoroutine(MyMethod());
+				StartCoroutine(CountPlacement());
 				// Disables its own button only.
 				Variables.buttonActive6 = false;
 				correct = false;
@@ -69,14 +69,14 @@ public class item6 : MonoBehaviour {
 			          string.Empty, wrongans);
 			// OnGUI calls this many times, so timers overlap. remarks clears about 0.7 s after the
 			// first.
-			StartCoroutine(MyMethod2());
+			StartCoroutine(HideRemarks());
 		}
 	}
-	IEnumerator MyMethod2() {
+	IEnumerator HideRemarks() {
 		yield return new WaitForSeconds(0.7f);
 		remarks = false;
 	}
-	IEnumerator MyMethod(){
+	IEnumerator CountPlacement(){
 		// Progress is counted when cp6anim ends.
 		yield return new WaitForSeconds(animation["cp6anim"].length);
 		Variables.ctr++;

@@ -32,7 +32,7 @@ public class item7 : MonoBehaviour {
 					audio.PlayOneShot(correctSound);
 				gameObject.transform.position = initPosition;
 				animation.Play("cp7anim");
-				StartCoroutine(MyMethod());
+				StartCoroutine(CountPlacement());
 				// Disables its own button and turns on no other.
 				Variables.buttonActive7 = false;
 				attached = true;
@@ -68,14 +68,14 @@ public class item7 : MonoBehaviour {
 			          string.Empty, wrongans);
 			// Started on every GUI call. The earliest coroutine clears the popup after about 0.7
 			// s.
-			StartCoroutine(MyMethod2());
+			StartCoroutine(HideRemarks());
 		}
 	}
-	IEnumerator MyMethod2() {
+	IEnumerator HideRemarks() {
 		yield return new WaitForSeconds(0.7f);
 		remarks = false;
 	}
-	IEnumerator MyMethod(){
+	IEnumerator CountPlacement(){
 		// The count goes up after the cp7anim clip length has passed.
 		yield return new WaitForSeconds(animation["cp7anim"].length);
 		Variables.ctr++;

@@ -46,7 +46,7 @@ public class item8 : MonoBehaviour {
 				// animation moves it into place.
 				gameObject.transform.position = initPosition;
 				animation.Play("cp8anim");
-				StartCoroutine(MyMethod());
+				StartCoroutine(CountPlacement());
 				Variables.buttonActive8=false;
 				
 				attached= true;
@@ -90,15 +90,15 @@ public class item8 : MonoBehaviour {
 
 	// OnGUI runs several times per frame, so many 0.7 s timers may start. The first to finish
 	// clears remarks.
-	StartCoroutine(MyMethod2());
+	StartCoroutine(HideRemarks());
 		}
 	}
-	IEnumerator MyMethod2(){
+	IEnumerator HideRemarks(){
 		yield return new WaitForSeconds(0.7f);
 		remarks = false;
 		
 	}
-	IEnumerator MyMethod(){
+	IEnumerator CountPlacement(){
 		// Progress advances only after the placement animation has finished playing.
 		yield return new WaitForSeconds(animation["cp8anim"].length);
 		Variables.ctr++;

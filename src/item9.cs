@@ -41,7 +41,7 @@ public class item9 : MonoBehaviour {
 				// the part into its slot.
 				gameObject.transform.position = initPosition;
 				animation.Play("cp9anim");
-				StartCoroutine(MyMethod());
+				StartCoroutine(CountPlacement());
 				Variables.buttonActive9=false;
 				
 				attached= true;
@@ -80,15 +80,15 @@ public class item9 : MonoBehaviour {
 			
 			// This is started on every GUI call while remarks is set. The earliest 0.7 s timer
 			// hides the notice.
-			StartCoroutine(MyMethod2());
+			StartCoroutine(HideRemarks());
 		}
 	}
-	IEnumerator MyMethod2(){
+	IEnumerator HideRemarks(){
 		yield return new WaitForSeconds(0.7f);
 		remarks = false;
 		
 	}
-	IEnumerator MyMethod(){
+	IEnumerator CountPlacement(){
 		// Variables.ctr goes up only once the cp9anim clip has finished.
 		yield return new WaitForSeconds(animation["cp9anim"].length);
 		Variables.ctr++;
