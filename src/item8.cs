@@ -54,8 +54,8 @@ public class item8 : MonoBehaviour {
 				// attached.
 				correct = false;
 				
-				Renderer[] dd = gComponent8.GetComponentsInChildren<Renderer>();
-				foreach(Renderer s in dd)
+				Renderer[] rend = gComponent8.GetComponentsInChildren<Renderer>();
+				foreach(Renderer s in rend)
 				s.enabled = false;
 					}
 			else if(!correct && coll.collider.enabled){
@@ -64,14 +64,14 @@ public class item8 : MonoBehaviour {
 				}
 			remarks = true;
 			gameObject.transform.position = initPosition;
-			Renderer[] d = gComponent8.GetComponentsInChildren<Renderer>();
-			foreach(Renderer s in d)
+			Renderer[] rend = gComponent8.GetComponentsInChildren<Renderer>();
+			foreach(Renderer s in rend)
 			s.enabled = false;
 
 			}
 			
-			Renderer[] q = highlightobject.GetComponentsInChildren<Renderer>();
-			foreach(Renderer s in q)
+			Renderer[] rend2 = highlightobject.GetComponentsInChildren<Renderer>();
+			foreach(Renderer s in rend2)
 			s.enabled = false;
 			
 			cm1.transform.position=Variables.camerainitPos;

@@ -47,8 +47,8 @@ public class item9 : MonoBehaviour {
 				attached= true;
 				correct = false;
 				
-				Renderer[] dd = gComponent9.GetComponentsInChildren<Renderer>();
-				foreach(Renderer s in dd)
+				Renderer[] rend = gComponent9.GetComponentsInChildren<Renderer>();
+				foreach(Renderer s in rend)
 				s.enabled = false;
 					}
 			else if(!correct && coll.collider.enabled){
@@ -57,14 +57,14 @@ public class item9 : MonoBehaviour {
 				}
 				remarks = true;
 				gameObject.transform.position = initPosition;
-				Renderer[] d = gComponent9.GetComponentsInChildren<Renderer>();
-				foreach(Renderer s in d)
+				Renderer[] rend = gComponent9.GetComponentsInChildren<Renderer>();
+				foreach(Renderer s in rend)
 				s.enabled = false;
 
 			}
 			
-			Renderer[] q = highlightobject.GetComponentsInChildren<Renderer>();
-			foreach(Renderer s in q)
+			Renderer[] rend2 = highlightobject.GetComponentsInChildren<Renderer>();
+			foreach(Renderer s in rend2)
 			s.enabled = false;
 			
 			cm1.transform.position=Variables.camerainitPos;
