@@ -297,18 +297,16 @@ if(Variables.ctr == 10)
 		
 		// Inside BeginScrollView, mousePosition is already in content coordinates with the scroll
 		// offset applied. It can be compared to rect1 directly.
-		bool test1 = rect1.Contains(Event.current.mousePosition);
 		// This manual check comes before GUI.Button. The button uses up MouseDown and MouseDrag,
 		// and afterwards Event.current.type reads Used. The drag flag is cleared here only when
 		// the mouse is released over rect1 while the button is active.
-		if(test1 && Variables.buttonActive1){
+		if(rect1.Contains(Event.current.mousePosition) && Variables.buttonActive1){
 	        if(Event.current.type == EventType.MouseDown){
 				
 				// A fixed camera pose for this item. Items 4–6 and 10 use y 1.02, item 7 uses y
 				// 4.02, and items 8 and 9 also shift x to 1.435.
 				cm1.transform.position = new Vector3(-0.4350364f,2.024224f,-9.165879f);
 				coll1.collider.enabled = true;
-				Vector3 screenSpace = Camera.main.WorldToScreenPoint (transform.position);
             	snapOffset = new  Vector2 (Input.mousePosition.x, Input.mousePosition.y);
 	        Variables.draggingItem = true;
 			
@@ -341,15 +339,13 @@ if(Variables.ctr == 10)
 		GUI.Button (rect1, string.Empty, component1);
 		 
 		  //----------------------------------------------
-			bool test2 = rect2.Contains(Event.current.mousePosition);
 		// The same press, release and drag pattern as item 1, using draggingItem2 and a depth
 		// offset of 4.5.
-		if(test2 && Variables.buttonActive2){
+		if(rect2.Contains(Event.current.mousePosition) && Variables.buttonActive2){
 	        if(Event.current.type == EventType.MouseDown){
 				
 				cm1.transform.position = new Vector3(-0.4350364f,2.024224f,-9.165879f);
 				coll2.collider.enabled = true;
-				Vector3 screenSpace = Camera.main.WorldToScreenPoint (transform.position);
             	snapOffset = new  Vector2 (Input.mousePosition.x, Input.mousePosition.y);
 	        Variables.draggingItem2 = true;
 			
@@ -379,13 +375,11 @@ if(Variables.ctr == 10)
 	 
 	 
 	 
-	 bool test3 = rect3.Contains(Event.current.mousePosition);
-		if(test3 && Variables.buttonActive3){
+		if(rect3.Contains(Event.current.mousePosition) && Variables.buttonActive3){
 	        if(Event.current.type == EventType.MouseDown){
 				
 				cm1.transform.position = new Vector3(-0.4350364f,2.024224f,-9.165879f);
 				coll3.collider.enabled = true;
-				Vector3 screenSpace = Camera.main.WorldToScreenPoint (transform.position);
             	snapOffset = new  Vector2 (Input.mousePosition.x, Input.mousePosition.y);
 	        Variables.draggingItem3 = true;
 			
@@ -408,13 +402,11 @@ if(Variables.ctr == 10)
 		
 		GUI.Button (rect3, string.Empty, component3);
 		 
-		bool test4 = rect4.Contains(Event.current.mousePosition);
-		if(test4 && Variables.buttonActive4){
+		if(rect4.Contains(Event.current.mousePosition) && Variables.buttonActive4){
 	        if(Event.current.type == EventType.MouseDown){
 				
 				cm1.transform.position = new Vector3(-0.4350364f,1.024224f,-9.165879f);
 				coll4.collider.enabled = true;
-				Vector3 screenSpace = Camera.main.WorldToScreenPoint (transform.position);
             	snapOffset = new  Vector2 (Input.mousePosition.x, Input.mousePosition.y);
 	        Variables.draggingItem4 = true;
 			
@@ -437,13 +429,11 @@ if(Variables.ctr == 10)
 		
 		GUI.Button (rect4, string.Empty, component4);
 		 
-		 bool test5 = rect5.Contains(Event.current.mousePosition);
-		if(test5 && Variables.buttonActive5){
+		if(rect5.Contains(Event.current.mousePosition) && Variables.buttonActive5){
 	        if(Event.current.type == EventType.MouseDown){
 				
 				cm1.transform.position = new Vector3(-0.4350364f,1.024224f,-9.165879f);
 				coll5.collider.enabled = true;
-				Vector3 screenSpace = Camera.main.WorldToScreenPoint (transform.position);
             	snapOffset = new  Vector2 (Input.mousePosition.x, Input.mousePosition.y);
 	        Variables.draggingItem5 = true;
 			
@@ -468,12 +458,10 @@ if(Variables.ctr == 10)
 		
 		
 		
-		 bool test6 = rect6.Contains(Event.current.mousePosition);
-		if(test6 && Variables.buttonActive6){
+		if(rect6.Contains(Event.current.mousePosition) && Variables.buttonActive6){
 	        if(Event.current.type == EventType.MouseDown){
 				coll6.collider.enabled = true;
 				cm1.transform.position = new Vector3(-0.4350364f,1.024224f,-9.165879f);
-				Vector3 screenSpace = Camera.main.WorldToScreenPoint (transform.position);
             	snapOffset = new  Vector2 (Input.mousePosition.x, Input.mousePosition.y);
 	        Variables.draggingItem6 = true;
 			
@@ -499,13 +487,11 @@ if(Variables.ctr == 10)
 		
 		
 		
-		bool test7 = rect7.Contains(Event.current.mousePosition);
-		if(test7 && Variables.buttonActive7){
+		if(rect7.Contains(Event.current.mousePosition) && Variables.buttonActive7){
 	        if(Event.current.type == EventType.MouseDown){
 				
 				cm1.transform.position = new Vector3(-0.4350364f,4.024224f,-9.165879f);
 				coll7.collider.enabled = true;
-				Vector3 screenSpace = Camera.main.WorldToScreenPoint (transform.position);
             	snapOffset = new  Vector2 (Input.mousePosition.x, Input.mousePosition.y);
 	        Variables.draggingItem7 = true;
 			
@@ -536,13 +522,11 @@ if(Variables.ctr == 10)
 		
 		
 		
-		bool test8 = rect8.Contains(Event.current.mousePosition);
-		if(test8 && Variables.buttonActive8){
+		if(rect8.Contains(Event.current.mousePosition) && Variables.buttonActive8){
 	        if(Event.current.type == EventType.MouseDown){
 				
 				cm1.transform.position = new Vector3(1.4350364f,3.024224f,-9.165879f);
 				coll8.collider.enabled = true;
-				Vector3 screenSpace = Camera.main.WorldToScreenPoint (transform.position);
             	snapOffset = new  Vector2 (Input.mousePosition.x, Input.mousePosition.y);
 	        Variables.draggingItem8 = true;
 			
@@ -570,13 +554,11 @@ if(Variables.ctr == 10)
 		
 		
 		 
-		bool test9 = rect9.Contains(Event.current.mousePosition);
-		if(test9 && Variables.buttonActive9){
+		if(rect9.Contains(Event.current.mousePosition) && Variables.buttonActive9){
 	        if(Event.current.type == EventType.MouseDown){
 				
 				cm1.transform.position = new Vector3(1.4350364f,1.024224f,-9.165879f);
 				coll9.collider.enabled = true;
-				Vector3 screenSpace = Camera.main.WorldToScreenPoint (transform.position);
             	snapOffset = new  Vector2 (Input.mousePosition.x, Input.mousePosition.y);
 	        Variables.draggingItem9 = true;
 			
@@ -600,13 +582,11 @@ if(Variables.ctr == 10)
 		GUI.Button (rect9, string.Empty, component9);
 		
 		
-		bool test10 = rect10.Contains(Event.current.mousePosition);
-		if(test10 && Variables.buttonActive10){
+		if(rect10.Contains(Event.current.mousePosition) && Variables.buttonActive10){
 	        if(Event.current.type == EventType.MouseDown){
 				
 				cm1.transform.position = new Vector3(-0.4350364f,1.024224f,-9.165879f);
 				coll10.collider.enabled = true;
-				Vector3 screenSpace = Camera.main.WorldToScreenPoint (transform.position);
             	snapOffset = new  Vector2 (Input.mousePosition.x, Input.mousePosition.y);
 	        Variables.draggingItem10 = true;
 			
