@@ -1559,13 +1559,12 @@ public class MainMenuC : MonoBehaviour {
 			Variables.score = score;
 			GUI.skin = customSkinScore;
 			GUI.DrawTexture (new Rect (Screen.width / 2 - 300, Screen.height / 2 - 300, 600, 70), ScoreTitle);
-			// Copying into a float makes the division below a floating-point one. For example, 24
+			// Dividing by 30f makes the division below a floating-point one. For example, 24
 			// gives 24 / 30 × 100 = 80, shown as 80.00%. Dividing the ints would give 0 for any
 			// score under 30.
-			float mishap = score;
 			// The divisor is always 30, even when the timer ends the round before 30 answers are
 			// given.
-			percent = (mishap / 30) * 100;
+			percent = (score / 30f) * 100;
 			GUI.Box (new Rect (Screen.width / 2 - 300, Screen.height / 2 - 220, 600, 250), "Score:  " + score + "\nPercentage:   " + percent.ToString ("0.00") + "%");
 
 			// Each of the four results buttons runs the same steps in the same order: set
